@@ -1,0 +1,5 @@
+#:project src
+using Engine.MapSystem;
+
+Console.WriteLine( new HeightmapTerrainType() );
+Console.WriteLine( "PhysX heightfield shape thickness: " + HeightmapTerrainConfig.PhysXHeightfieldShapeThickness );
