@@ -2,4 +2,4 @@
 using Engine.MapSystem;
 
 Console.WriteLine( new HeightmapTerrainType() );
-Console.WriteLine( "PhysX heightfield shape thickness: " + HeightmapTerrainConfig.PhysXHeightfieldShapeThickness );
+Console.WriteLine( HeightmapTerrainConfig.PhysXHeightfieldShapeThickness );

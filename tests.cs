@@ -8,8 +8,9 @@ public class HeightmapTerrainConfigTests
 	[Fact]
 	public void ThicknessIsReadFromConfigOnce()
 	{
+		Thread.CurrentThread.CurrentCulture = new( "de" );
 		Directory.CreateDirectory( "Data/Definitions" );
-		File.WriteAllText( "Data/Definitions/HeightmapTerrain.config", "physXSpecific\n{\n\theightfieldShapeThickness = 0.5\n}\n" );
+		File.WriteAllText( "Data/Definitions/HeightmapTerrain.config", "physXSpecific { heightfieldShapeThickness = 0.5 }" );
 		Assert.Equal( 0.5f, HeightmapTerrainConfig.PhysXHeightfieldShapeThickness );
 		File.Delete( "Data/Definitions/HeightmapTerrain.config" );
 		Assert.Equal( 0.5f, HeightmapTerrainConfig.PhysXHeightfieldShapeThickness );

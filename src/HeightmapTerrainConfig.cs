@@ -27,7 +27,7 @@ namespace Engine.MapSystem
 				if( physXSpecificBlock != null )
 				{
 					if( physXSpecificBlock.IsAttributeExist( "heightfieldShapeThickness" ) )
-						physXHeightfieldShapeThickness = float.Parse( physXSpecificBlock.GetAttribute( "heightfieldShapeThickness" ) );
+						physXHeightfieldShapeThickness = float.Parse( physXSpecificBlock.GetAttribute( "heightfieldShapeThickness" ), System.Globalization.CultureInfo.InvariantCulture );
 				}
 			}
 

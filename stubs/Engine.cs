@@ -31,8 +31,7 @@ namespace Engine.Utils
 				string word = words.Dequeue();
 				if( word == "}" )
 					return;
-				string next = words.Dequeue();
-				if( next == "{" )
+				if( words.Dequeue() == "{" )
 					children.TryAdd( word, new TextBlock( words ) );
 				else
 					attributes[ word ] = words.Dequeue();
